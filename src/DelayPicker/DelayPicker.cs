@@ -3,7 +3,6 @@ using System.Collections;
 using System.Drawing;
 using System.Reflection;
 using Steema.TeeChart;
-using Steema.TeeChart.Editors;
 using Steema.TeeChart.Styles;
 
 namespace DelayPicker
