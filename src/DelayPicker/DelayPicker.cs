@@ -165,15 +165,11 @@ namespace DelayPicker
 			newDelayPickerPoint.Text = newDelayPickerPoint.x.ToString()+" "+newDelayPickerPoint.yl.ToString()+" "+newDelayPickerPoint.yr.ToString();
 			newDelayPickerPoint.line = new Steema.TeeChart.Styles.Line();
 			
-			System.Drawing.Color tempColor;
-			tempColor = Color.FromArgb(68,102,163);
-			newDelayPickerPoint.line.Brush.Color = tempColor;
-			tempColor = Color.FromArgb(68,102,163);
-			newDelayPickerPoint.line.Color = tempColor;
+			newDelayPickerPoint.line.Brush.Color = Color.FromArgb(68,102,163);
+			newDelayPickerPoint.line.Color = Color.FromArgb(68,102,163);
 			newDelayPickerPoint.line.ColorEach = true;
 			
-			tempColor = Color.FromArgb(41,61,98);
-			newDelayPickerPoint.line.LinePen.Color = tempColor;
+			newDelayPickerPoint.line.LinePen.Color = Color.FromArgb(41,61,98);
 			newDelayPickerPoint.line.Pointer.Draw3D = false;
 			// Ties the marker to this point's own series so it draws with that series.
 			newDelayPickerPoint.line.Pointer.Series = newDelayPickerPoint.line;
