@@ -90,7 +90,7 @@ namespace DelayPicker
 		/// </summary>
 		public void DelayPickerPointMakeCurrent(TChart cachedTeeChart)
 		{
-			bool disposeNCPTeeChart = false;
+			bool resetCompleted = false;
 
 			try
 			{
@@ -98,11 +98,11 @@ namespace DelayPicker
                 _yl = 0;
                 _yr = 0;
                 
-				disposeNCPTeeChart = true;
+				resetCompleted = true;
 			}
 			finally
 			{
-				if (!disposeNCPTeeChart)
+				if (!resetCompleted)
 				{
 					if (cachedTeeChart != null)
 					{
